@@ -3,7 +3,6 @@ using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Core;
 using WebSharper;
-using WebSharper.JavaScript;
 
 namespace App.Sessions
 {

@@ -1,7 +1,6 @@
 using Microsoft.CodeAnalysis;
 using Microsoft.CodeAnalysis.CSharp;
 using Microsoft.CodeAnalysis.CSharp.Syntax;
-using WebSharper.Core.AST;
 using Microsoft.FSharp.Core;
 
 namespace WebSharper.Compiler.CSharp
