@@ -1,7 +1,6 @@
 // Stand-in for the Suave web server library, which no registry here serves. It holds only what
 // 004's web file handlers call: an HttpContext that carries a response status and body, and
 // Files.browseFile, a web part that answers with a file under a root folder.
-using System;
 using System.IO;
 using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Core;

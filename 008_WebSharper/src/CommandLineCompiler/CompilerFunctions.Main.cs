@@ -24,8 +24,8 @@ namespace CommandLineCompiler
         {
             var parsedArgs = CSharpCommandLineParser.Default.Parse(argv, Directory.GetCurrentDirectory(), null);
             var warningFilter = new WarningFilter();
-            if (parsedArgs.Errors.Any(warningFilter.Invoke))
-                return Report(parsedArgs.Errors, warningFilter);
+            if (Report(parsedArgs.Errors, warningFilter) != 0)
+                return 1;
             var referenceOptionParser = new ReferenceOptionParser();
             var referenceLoader = new ReferenceLoader();
             var references = argv.Select(referenceOptionParser.Invoke).Where(r => r != null).Select(r => referenceLoader.Invoke(r.Value));
