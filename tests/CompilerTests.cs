@@ -55,9 +55,11 @@ public class CompilerTests : IDisposable
     public void OnlyErrorsArePrinted()
     {
         Assert.Equal((0, ""), Run(Library(Source("W.cs", "class W { void M() { int unused; } }"))));
+        var built = File.ReadAllBytes(Path.Combine(dir, "Out.dll"));
         var (code, printed) = Run(Library(Source("E.cs", "class E { int x = \"s\"; }")));
         Assert.Equal(1, code);
         Assert.Contains("error CS0029", printed);
+        Assert.Equal(built, File.ReadAllBytes(Path.Combine(dir, "Out.dll")));
     }
 
     [Fact]
@@ -76,5 +78,7 @@ public class CompilerTests : IDisposable
         Assert.Equal(1, code);
         Assert.Contains("error CS", printed);
         Assert.Equal(before, Directory.GetFileSystemEntries(Directory.GetCurrentDirectory()));
+        Assert.Equal(1, Run(Library(Path.Combine(dir, "Missing.cs"))).code);
+        Assert.StartsWith("error", Run(Library(Source("A.cs", "class A { }"), "/reference:" + Path.Combine(dir, "Missing.dll"))).printed);
     }
 }

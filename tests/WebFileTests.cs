@@ -19,6 +19,7 @@ public class WebFileTests
         var root = Directory.CreateTempSubdirectory().FullName;
         File.WriteAllText(Path.Combine(root, "a.txt"), "first");
         File.WriteAllBytes(Path.Combine(root, "b.bin"), new byte[] { 0, 1, 2 });
+        File.WriteAllText(root + ".txt", "beside the root");
         foreach (var handler in new FSharpFunc<string, FSharpFunc<HttpContext, FSharpAsync<FSharpOption<HttpContext>>>>[] {
             new FileHandlers.BrowseFileHandler(root), new FileHandlers.BrowseFileFunc(root) })
         {
@@ -27,7 +28,10 @@ public class WebFileTests
             Assert.Equal("first"u8.ToArray(), a.Body);
             Assert.Equal(new byte[] { 0, 1, 2 }, Serve(handler, "b.bin").Body);
             Assert.Null(Serve(handler, "missing.txt"));
+            Assert.Null(Serve(handler, "../" + Path.GetFileName(root) + ".txt"));
+            Assert.Null(Serve(handler, root + ".txt"));
         }
         Directory.Delete(root, true);
+        File.Delete(root + ".txt");
     }
 }

@@ -21,15 +21,17 @@ namespace Suave.Http
     {
         /// <summary>
         /// The web part reads the file only when its async runs: Some of the context with status
-        /// 200 and the file's bytes, or None (null) when there is no such file.
+        /// 200 and the file's bytes, or None (null) when there is no such file under the root folder.
         /// </summary>
         public static FSharpFunc<HttpContext, FSharpAsync<FSharpOption<HttpContext>>> browseFile(string rootPath, string fileName)
         {
             return FuncConvert.FromFunc<HttpContext, FSharpAsync<FSharpOption<HttpContext>>>(ctx =>
                 ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(FuncConvert.FromFunc<Unit, FSharpAsync<FSharpOption<HttpContext>>>(_ =>
                 {
-                    var path = Path.Combine(rootPath, fileName);
-                    if (!File.Exists(path))
+                    var root = Path.GetFullPath(rootPath);
+                    var path = Path.GetFullPath(fileName, root);
+                    // A name that leads out of the root folder (through .. or a rooted path) is no such file.
+                    if (!path.StartsWith(Path.EndsInDirectorySeparator(root) ? root : root + Path.DirectorySeparatorChar, System.StringComparison.Ordinal) || !File.Exists(path))
                         return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<FSharpOption<HttpContext>>(null);
                     ctx.Status = 200;
                     ctx.Body = File.ReadAllBytes(path);

@@ -30,9 +30,22 @@ namespace CommandLineCompiler
             var referenceLoader = new ReferenceLoader();
             var references = argv.Select(referenceOptionParser.Invoke).Where(r => r != null).Select(r => referenceLoader.Invoke(r.Value));
             var trees = parsedArgs.SourceFiles.Select(new SourceFileParser(parsedArgs).Invoke);
-            var compilation = CSharpCompilation.Create(Path.GetFileNameWithoutExtension(parsedArgs.OutputFileName), trees, references, parsedArgs.CompilationOptions);
-            var result = compilation.Emit(Path.Combine(parsedArgs.OutputDirectory, parsedArgs.OutputFileName));
-            return Report(result.Diagnostics, warningFilter);
+            try
+            {
+                var compilation = CSharpCompilation.Create(Path.GetFileNameWithoutExtension(parsedArgs.OutputFileName), trees, references, parsedArgs.CompilationOptions);
+                // Emitted in memory first, so that a failed compile leaves an earlier output file as it was.
+                var image = new MemoryStream();
+                var result = compilation.Emit(image);
+                if (result.Success)
+                    File.WriteAllBytes(Path.Combine(parsedArgs.OutputDirectory, parsedArgs.OutputFileName), image.ToArray());
+                return Report(result.Diagnostics, warningFilter);
+            }
+            catch (IOException e)
+            {
+                // A source or reference file that is not there, or an output folder that is not, is an error.
+                Console.Error.WriteLine("error: " + e.Message);
+                return 1;
+            }
         }
 
         static int Report(System.Collections.Generic.IEnumerable<Diagnostic> diagnostics, WarningFilter warningFilter)
