@@ -112,7 +112,7 @@ public class AdapterTests
     public void ErrorPrintingHoldsTheSpecialWarnings()
     {
         var expected = new[] { 21, 22, 45, 52, 1178 };
-        Assert.Equal(expected, b.g.FSharp.ErrorPrinting.forceWarnOn.OrderBy(n => n));
-        Assert.Equal(expected, b.h.FSharp.ErrorPrinting.specialWarningNumbers.OrderBy(n => n));
+        Assert.Equal(expected, Startup.FSharp.ErrorPrinting.forceWarnOn.OrderBy(n => n));
+        Assert.Equal(expected, Startup.FSharp.Copy.ErrorPrinting.specialWarningNumbers.OrderBy(n => n));
     }
 }

@@ -22,7 +22,7 @@ namespace BuildTasks
             {
                 // Combine returns ItemSpec unchanged when it is rooted, so absolute item paths are
                 // compared as they stand; no normalization happens, so "..\x" never matches.
-                return string.Equals(Path.Combine(this.@this.l, i.ItemSpec), fullPath, StringComparison.OrdinalIgnoreCase);
+                return string.Equals(Path.Combine(this.@this.projectDirectory, i.ItemSpec), fullPath, StringComparison.OrdinalIgnoreCase);
             }
         }
     }

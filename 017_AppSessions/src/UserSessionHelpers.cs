@@ -15,11 +15,11 @@ namespace App.Sessions
             internal OptionValueAsync()
             {
             }
-            public override FSharpAsync<string> Invoke(FSharpOption<string> _arg1)
+            public override FSharpAsync<string> Invoke(FSharpOption<string> user)
             {
                 // None (no logged-in user) maps to a null string rather than an exception; callers
                 // must treat null as "nobody logged in".
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<string>((_arg1 == null) ? null : _arg1.Value);
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<string>((user == null) ? null : user.Value);
             }
         }
 

@@ -11,7 +11,7 @@ namespace AssemblyResolving {
     /// initialised.
     /// </summary>
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    internal static readonly WebSharper.Compiler.Implemetnation.AssemblyResolution Resolution = new WebSharper.Compiler.Implemetnation.AssemblyResolution(new WebSharper.Compiler.Implemetnation.ResolutionPolicy());
+    internal static readonly WebSharper.Compiler.Implementation.AssemblyResolution Resolution = new WebSharper.Compiler.Implementation.AssemblyResolution(new WebSharper.Compiler.Implementation.ResolutionPolicy());
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     internal static int InitState;

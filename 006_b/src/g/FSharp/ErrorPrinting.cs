@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace b.g.FSharp
+namespace Startup.FSharp
 {
 	internal static class ErrorPrinting
 	{

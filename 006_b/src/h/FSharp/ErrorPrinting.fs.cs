@@ -2,7 +2,7 @@ using Microsoft.FSharp.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 
-namespace b.h.FSharp
+namespace Startup.FSharp.Copy
 {
     /// <summary>
     /// Holds warning numbers given special handling when compiler messages are printed.

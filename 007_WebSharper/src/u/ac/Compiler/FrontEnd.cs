@@ -2,7 +2,7 @@ using Microsoft.FSharp.Core;
 using System;
 using System.Diagnostics;
 
-namespace u.ac.Compiler {
+namespace Startup.Compiler {
     internal static class FrontEnd {
         /// <summary>
         /// Null stands for None: no step time exists until one is stored in the ref cell.

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 
-namespace q.ad.Core {
+namespace Startup.Core {
     /// <summary>
     /// Static shared state lives for the whole process and is shared by every caller.
     /// </summary>
