@@ -110,15 +110,13 @@ namespace WebSharper.Core.JavaScript
             {
                 if (obj != null)
                 {
-                    int num = _tag;
-                    int num2 = obj._tag;
-                    if (num == num2)
+                    if (_tag == obj._tag)
                     {
                         return 0;
                     }
                     // The difference of the tags gives the order, so Compact (0) against Readable
                     // (1) yields -1 and Compact sorts first.
-                    return num - num2;
+                    return _tag - obj._tag;
                 }
                 // A null argument sorts before any instance.
                 return 1;
@@ -145,19 +143,17 @@ namespace WebSharper.Core.JavaScript
             Preferences preferences = (Preferences)obj;
             if (this != null)
             {
-                if ((Preferences)obj != null)
+                if (preferences != null)
                 {
-                    int num = _tag;
-                    int num2 = preferences._tag;
-                    if (num == num2)
+                    if (_tag == preferences._tag)
                     {
                         return 0;
                     }
-                    return num - num2;
+                    return _tag - preferences._tag;
                 }
                 return 1;
             }
-            if ((Preferences)obj != null)
+            if (preferences != null)
             {
                 return -1;
             }
@@ -190,9 +186,7 @@ namespace WebSharper.Core.JavaScript
             {
                 if (obj is Preferences preferences)
                 {
-                    int num = _tag;
-                    int num2 = preferences._tag;
-                    return num == num2;
+                    return _tag == preferences._tag;
                 }
                 return false;
             }
@@ -205,9 +199,7 @@ namespace WebSharper.Core.JavaScript
             {
                 if (obj != null)
                 {
-                    int num = _tag;
-                    int num2 = obj._tag;
-                    return num == num2;
+                    return _tag == obj._tag;
                 }
                 return false;
             }

@@ -35,8 +35,7 @@ namespace WebSharper.UI.Next.Client
         [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
         public static CheckedInput<T> NewValid(T _value, string _inputText)
         {
-            CheckedInput<T> value = new CheckedInput<T>.Valid(_value, _inputText);
-            return value;
+            return new CheckedInput<T>.Valid(_value, _inputText);
         }
 
         [DebuggerNonUserCode]
@@ -46,16 +45,14 @@ namespace WebSharper.UI.Next.Client
             [DebuggerNonUserCode]
             get
             {
-                CheckedInput<T> obj = this;
-                return obj is CheckedInput<T>.Valid;
+                return this is CheckedInput<T>.Valid;
             }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
         public static CheckedInput<T> NewInvalid(string _inputText)
         {
-            CheckedInput<T> value = new CheckedInput<T>.Invalid(_inputText);
-            return value;
+            return new CheckedInput<T>.Invalid(_inputText);
         }
 
         [DebuggerNonUserCode]
@@ -65,16 +62,14 @@ namespace WebSharper.UI.Next.Client
             [DebuggerNonUserCode]
             get
             {
-                CheckedInput<T> obj = this;
-                return obj is CheckedInput<T>.Invalid;
+                return this is CheckedInput<T>.Invalid;
             }
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
         public static CheckedInput<T> NewBlank(string _inputText)
         {
-            CheckedInput<T> value = new CheckedInput<T>.Blank(_inputText);
-            return value;
+            return new CheckedInput<T>.Blank(_inputText);
         }
 
         [DebuggerNonUserCode]
@@ -84,8 +79,7 @@ namespace WebSharper.UI.Next.Client
             [DebuggerNonUserCode]
             get
             {
-                CheckedInput<T> obj = this;
-                return obj is CheckedInput<T>.Blank;
+                return this is CheckedInput<T>.Blank;
             }
         }
 
@@ -100,13 +94,12 @@ namespace WebSharper.UI.Next.Client
             [DebuggerNonUserCode]
             get
             {
-                CheckedInput<T> obj = this;
                 int result;
-                if (obj is CheckedInput<T>.Blank)
+                if (this is CheckedInput<T>.Blank)
                 {
                     result = 2;
                 }
-                else if (obj is CheckedInput<T>.Invalid)
+                else if (this is CheckedInput<T>.Invalid)
                 {
                     result = 1;
                 }
@@ -147,13 +140,12 @@ namespace WebSharper.UI.Next.Client
             {
                 if (obj != null)
                 {
-                    CheckedInput<T> obj2 = this;
                     int a;
-                    if (obj2 is CheckedInput<T>.Blank)
+                    if (this is CheckedInput<T>.Blank)
                     {
                         a = 2;
                     }
-                    else if (obj2 is CheckedInput<T>.Invalid)
+                    else if (this is CheckedInput<T>.Invalid)
                     {
                         a = 1;
                     }
@@ -161,13 +153,12 @@ namespace WebSharper.UI.Next.Client
                     {
                         a = 0;
                     }
-                    CheckedInput<T> obj3 = obj;
                     int c;
-                    if (obj3 is CheckedInput<T>.Blank)
+                    if (obj is CheckedInput<T>.Blank)
                     {
                         c = 2;
                     }
-                    else if (obj3 is CheckedInput<T>.Invalid)
+                    else if (obj is CheckedInput<T>.Invalid)
                     {
                         c = 1;
                     }
@@ -179,8 +170,7 @@ namespace WebSharper.UI.Next.Client
                     // overflow.
                     if (a == c)
                     {
-                        CheckedInput<T> obj4 = this;
-                        if (obj4 is CheckedInput<T>.Invalid)
+                        if (this is CheckedInput<T>.Invalid)
                         {
                             CheckedInput<T>.Invalid variant3 = (CheckedInput<T>.Invalid)this;
                             CheckedInput<T>.Invalid variant4 = (CheckedInput<T>.Invalid)obj;
@@ -188,7 +178,7 @@ namespace WebSharper.UI.Next.Client
                             // every machine. The same applies to the other text comparisons here.
                             return string.CompareOrdinal(variant3._inputText, variant4._inputText);
                         }
-                        if (obj4 is CheckedInput<T>.Blank)
+                        if (this is CheckedInput<T>.Blank)
                         {
                             CheckedInput<T>.Blank variant5 = (CheckedInput<T>.Blank)this;
                             CheckedInput<T>.Blank variant6 = (CheckedInput<T>.Blank)obj;
@@ -239,18 +229,17 @@ namespace WebSharper.UI.Next.Client
         /// </summary>
         public int CompareTo(object obj, System.Collections.IComparer comp)
         {
-            CheckedInput<T> comp2 = (CheckedInput<T>)obj;
+            CheckedInput<T> other = (CheckedInput<T>)obj;
             if (this != null)
             {
-                if ((CheckedInput<T>)obj != null)
+                if (other != null)
                 {
-                    CheckedInput<T> obj2 = this;
                     int a;
-                    if (obj2 is CheckedInput<T>.Blank)
+                    if (this is CheckedInput<T>.Blank)
                     {
                         a = 2;
                     }
-                    else if (obj2 is CheckedInput<T>.Invalid)
+                    else if (this is CheckedInput<T>.Invalid)
                     {
                         a = 1;
                     }
@@ -258,13 +247,12 @@ namespace WebSharper.UI.Next.Client
                     {
                         a = 0;
                     }
-                    CheckedInput<T> obj3 = comp2;
                     int c;
-                    if (obj3 is CheckedInput<T>.Blank)
+                    if (other is CheckedInput<T>.Blank)
                     {
                         c = 2;
                     }
-                    else if (obj3 is CheckedInput<T>.Invalid)
+                    else if (other is CheckedInput<T>.Invalid)
                     {
                         c = 1;
                     }
@@ -274,24 +262,21 @@ namespace WebSharper.UI.Next.Client
                     }
                     if (a == c)
                     {
-                        CheckedInput<T> obj4 = this;
-                        if (obj4 is CheckedInput<T>.Invalid)
+                        if (this is CheckedInput<T>.Invalid)
                         {
                             CheckedInput<T>.Invalid variant3 = (CheckedInput<T>.Invalid)this;
-                            CheckedInput<T>.Invalid variant4 = (CheckedInput<T>.Invalid)comp2;
+                            CheckedInput<T>.Invalid variant4 = (CheckedInput<T>.Invalid)other;
                             return string.CompareOrdinal(variant3._inputText, variant4._inputText);
                         }
-                        if (obj4 is CheckedInput<T>.Blank)
+                        if (this is CheckedInput<T>.Blank)
                         {
                             CheckedInput<T>.Blank variant5 = (CheckedInput<T>.Blank)this;
-                            CheckedInput<T>.Blank variant6 = (CheckedInput<T>.Blank)comp2;
+                            CheckedInput<T>.Blank variant6 = (CheckedInput<T>.Blank)other;
                             return string.CompareOrdinal(variant5._inputText, variant6._inputText);
                         }
                         CheckedInput<T>.Valid variant = (CheckedInput<T>.Valid)this;
-                        CheckedInput<T>.Valid variant2 = (CheckedInput<T>.Valid)comp2;
-                        T value = variant._value;
-                        T value2 = variant2._value;
-                        int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T>(comp, value, value2);
+                        CheckedInput<T>.Valid variant2 = (CheckedInput<T>.Valid)other;
+                        int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T>(comp, variant._value, variant2._value);
                         if (num < 0)
                         {
                             return num;
@@ -306,7 +291,7 @@ namespace WebSharper.UI.Next.Client
                 }
                 return 1;
             }
-            if ((CheckedInput<T>)obj != null)
+            if (other != null)
             {
                 return -1;
             }
@@ -324,8 +309,7 @@ namespace WebSharper.UI.Next.Client
             if (this != null)
             {
                 int num = 0;
-                CheckedInput<T> obj = this;
-                if (obj is CheckedInput<T>.Invalid)
+                if (this is CheckedInput<T>.Invalid)
                 {
                     CheckedInput<T>.Invalid variant2 = (CheckedInput<T>.Invalid)this;
                     num = 1;
@@ -334,7 +318,7 @@ namespace WebSharper.UI.Next.Client
                     num = -1640531527 + (((variant2._inputText == null) ? 0 : variant2._inputText.GetHashCode()) + ((num << 6) + (num >> 2)));
                     return num;
                 }
-                if (obj is CheckedInput<T>.Blank)
+                if (this is CheckedInput<T>.Blank)
                 {
                     CheckedInput<T>.Blank variant3 = (CheckedInput<T>.Blank)this;
                     num = 2;
@@ -375,14 +359,12 @@ namespace WebSharper.UI.Next.Client
                 CheckedInput<T> checkedInput = obj as CheckedInput<T>;
                 if (checkedInput != null)
                 {
-                    CheckedInput<T> checkedInput2 = checkedInput;
-                    CheckedInput<T> obj2 = this;
                     int a;
-                    if (obj2 is CheckedInput<T>.Blank)
+                    if (this is CheckedInput<T>.Blank)
                     {
                         a = 2;
                     }
-                    else if (obj2 is CheckedInput<T>.Invalid)
+                    else if (this is CheckedInput<T>.Invalid)
                     {
                         a = 1;
                     }
@@ -390,13 +372,12 @@ namespace WebSharper.UI.Next.Client
                     {
                         a = 0;
                     }
-                    CheckedInput<T> obj3 = checkedInput2;
                     int c;
-                    if (obj3 is CheckedInput<T>.Blank)
+                    if (checkedInput is CheckedInput<T>.Blank)
                     {
                         c = 2;
                     }
-                    else if (obj3 is CheckedInput<T>.Invalid)
+                    else if (checkedInput is CheckedInput<T>.Invalid)
                     {
                         c = 1;
                     }
@@ -406,21 +387,20 @@ namespace WebSharper.UI.Next.Client
                     }
                     if (a == c)
                     {
-                        CheckedInput<T> obj4 = this;
-                        if (obj4 is CheckedInput<T>.Invalid)
+                        if (this is CheckedInput<T>.Invalid)
                         {
                             CheckedInput<T>.Invalid variant3 = (CheckedInput<T>.Invalid)this;
-                            CheckedInput<T>.Invalid variant4 = (CheckedInput<T>.Invalid)checkedInput2;
+                            CheckedInput<T>.Invalid variant4 = (CheckedInput<T>.Invalid)checkedInput;
                             return string.Equals(variant3._inputText, variant4._inputText);
                         }
-                        if (obj4 is CheckedInput<T>.Blank)
+                        if (this is CheckedInput<T>.Blank)
                         {
                             CheckedInput<T>.Blank variant5 = (CheckedInput<T>.Blank)this;
-                            CheckedInput<T>.Blank variant6 = (CheckedInput<T>.Blank)checkedInput2;
+                            CheckedInput<T>.Blank variant6 = (CheckedInput<T>.Blank)checkedInput;
                             return string.Equals(variant5._inputText, variant6._inputText);
                         }
                         CheckedInput<T>.Valid variant = (CheckedInput<T>.Valid)this;
-                        CheckedInput<T>.Valid variant2 = (CheckedInput<T>.Valid)checkedInput2;
+                        CheckedInput<T>.Valid variant2 = (CheckedInput<T>.Valid)checkedInput;
                         // The value is checked before the text. For Valid, both must agree, so the
                         // same value entered as "5" and as "05" is not equal.
                         return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T>(comp, variant._value, variant2._value) && string.Equals(variant._inputText, variant2._inputText);
@@ -429,7 +409,7 @@ namespace WebSharper.UI.Next.Client
                 }
                 return false;
             }
-            return (obj != null) == false;
+            return obj == null;
         }
 
         /// <summary>
@@ -439,9 +419,7 @@ namespace WebSharper.UI.Next.Client
         /// </summary>
         public static CheckedInput<T> Make(T x)
         {
-            T _value = x;
-            string _inputText = x.ToString();
-            return CheckedInput<T>.NewValid(_value, _inputText);
+            return CheckedInput<T>.NewValid(x, x.ToString());
         }
 
         /// <summary>
@@ -451,19 +429,18 @@ namespace WebSharper.UI.Next.Client
         {
             get
             {
-                CheckedInput<T> obj = this;
                 string result;
-                if (obj is CheckedInput<T>.Invalid)
+                if (this is CheckedInput<T>.Invalid)
                 {
-                    result = ((CheckedInput<T>.Invalid)obj)._inputText;
+                    result = ((CheckedInput<T>.Invalid)this)._inputText;
                 }
-                else if (obj is CheckedInput<T>.Blank)
+                else if (this is CheckedInput<T>.Blank)
                 {
-                    result = ((CheckedInput<T>.Blank)obj)._inputText;
+                    result = ((CheckedInput<T>.Blank)this)._inputText;
                 }
                 else
                 {
-                    result = ((CheckedInput<T>.Valid)obj)._inputText;
+                    result = ((CheckedInput<T>.Valid)this)._inputText;
                 }
                 return result;
             }
@@ -480,13 +457,12 @@ namespace WebSharper.UI.Next.Client
             {
                 if (obj != null)
                 {
-                    CheckedInput<T> obj2 = this;
                     int a;
-                    if (obj2 is CheckedInput<T>.Blank)
+                    if (this is CheckedInput<T>.Blank)
                     {
                         a = 2;
                     }
-                    else if (obj2 is CheckedInput<T>.Invalid)
+                    else if (this is CheckedInput<T>.Invalid)
                     {
                         a = 1;
                     }
@@ -494,13 +470,12 @@ namespace WebSharper.UI.Next.Client
                     {
                         a = 0;
                     }
-                    CheckedInput<T> obj3 = obj;
                     int c;
-                    if (obj3 is CheckedInput<T>.Blank)
+                    if (obj is CheckedInput<T>.Blank)
                     {
                         c = 2;
                     }
-                    else if (obj3 is CheckedInput<T>.Invalid)
+                    else if (obj is CheckedInput<T>.Invalid)
                     {
                         c = 1;
                     }
@@ -510,14 +485,13 @@ namespace WebSharper.UI.Next.Client
                     }
                     if (a == c)
                     {
-                        CheckedInput<T> obj4 = this;
-                        if (obj4 is CheckedInput<T>.Invalid)
+                        if (this is CheckedInput<T>.Invalid)
                         {
                             CheckedInput<T>.Invalid variant3 = (CheckedInput<T>.Invalid)this;
                             CheckedInput<T>.Invalid variant4 = (CheckedInput<T>.Invalid)obj;
                             return string.Equals(variant3._inputText, variant4._inputText);
                         }
-                        if (obj4 is CheckedInput<T>.Blank)
+                        if (this is CheckedInput<T>.Blank)
                         {
                             CheckedInput<T>.Blank variant5 = (CheckedInput<T>.Blank)this;
                             CheckedInput<T>.Blank variant6 = (CheckedInput<T>.Blank)obj;
@@ -531,7 +505,7 @@ namespace WebSharper.UI.Next.Client
                 }
                 return false;
             }
-            return (obj != null) == false;
+            return obj == null;
         }
 
         /// <summary>

@@ -139,19 +139,18 @@ namespace ProviderImplementation.ProvidedTypes.AssemblyReader
 
         public int CompareTo(ILThisConvention obj)
         {   
-            if ((object)this == (object)obj)
+            if (this == obj)
                 return 0;
-            else if ((object)this == null)
+            else if (this == null)
                 return -1;
-            else if ((object)obj == null)
+            else if (obj == null)
                 return 1;
             else
             {
                 // Tags run from 0 to 2, so the difference stays within -2..2 and cannot overflow.
                 // Only its sign carries meaning: Static against Instance gives 2 - 0 = 2, so
                 // Static sorts after Instance. Callers should test the sign, not the size.
-                int tagCompare = this._tag - obj._tag;
-                return tagCompare;
+                return this._tag - obj._tag;
             }
         }
 
@@ -167,22 +166,21 @@ namespace ProviderImplementation.ProvidedTypes.AssemblyReader
           // The cast runs before the reference test, so a non-null argument of another type throws
           // InvalidCastException here. A null argument passes the cast and yields 1 two checks
           // later, so null sorts before every case.
-          if ((object)this == (ILThisConvention)obj)
+          if (this == (ILThisConvention)obj)
               return 0;
-          else if ((object)this == null)
+          else if (this == null)
               return -1;
           else if ((ILThisConvention)obj == null)
               return 1;
           else
           {
-              int tagCompare = this._tag - ((ILThisConvention)obj)._tag;
-              return tagCompare;
+              return this._tag - ((ILThisConvention)obj)._tag;
           }
         }
 
         public int GetHashCode(IEqualityComparer comp)
         {
-            if ((object)this == null)
+            if (this == null)
                 return 0;
             else
             {
@@ -201,19 +199,18 @@ namespace ProviderImplementation.ProvidedTypes.AssemblyReader
 
         public bool Equals(object obj, IEqualityComparer comp)
         {
-            if ((object)this == null)
-                return (object)obj == null;
+            if (this == null)
+                return obj == null;
             else
             {
                 // For a non-null receiver this matches Equals(object): null or a foreign type
                 // gives false, otherwise tags are compared.
                 ILThisConvention tobj = obj as ILThisConvention;
-                if ((object)tobj == null)
+                if (tobj == null)
                     return false;
                 else
                 {
-                    ILThisConvention tobj2 = tobj;
-                    return this._tag == tobj2._tag;
+                    return this._tag == tobj._tag;
                 }
             }
         }
@@ -222,11 +219,11 @@ namespace ProviderImplementation.ProvidedTypes.AssemblyReader
         {
             // Reference equality is the fast path, and with the shared instances it settles nearly
             // every call. Past that, null on either side gives false.
-            if ((object)this == (object)obj)
+            if (this == obj)
                 return true;
-            else if ((object)this == null)
+            else if (this == null)
                 return false;
-            else if ((object)obj == null)
+            else if (obj == null)
                 return false;
             else
                 return this._tag == obj._tag;
@@ -234,11 +231,10 @@ namespace ProviderImplementation.ProvidedTypes.AssemblyReader
 
         public override bool Equals(object obj)
         {
-            ILThisConvention tobj;
             // Null, or a value of another type, gives false rather than throwing, unlike
             // CompareTo(object).
-            tobj = obj as ILThisConvention;
-            if ((object)tobj == null)
+            ILThisConvention tobj = obj as ILThisConvention;
+            if (tobj == null)
                 return false;
             else
             {
@@ -456,19 +452,18 @@ namespace ProviderImplementation.ProvidedTypes.AssemblyReader
 
         public int CompareTo(ILArgConvention obj)
         {
-          if ((object)this == (object)obj)
+          if (this == obj)
               return 0;
-          else if ((object)this == null)
+          else if (this == null)
               return -1;
-          else if ((object)obj == null)
+          else if (obj == null)
               return 1;
           else
           {
               // Tags run from 0 to 5, so the difference stays within -5..5. For example, CDecl
               // against VarArg gives 1 - 5 = -4, so CDecl sorts first. Callers should test the
               // sign, not the size.
-              int tagCompare = this._tag - obj._tag;
-              return tagCompare;
+              return this._tag - obj._tag;
           }
         }
 
@@ -484,22 +479,21 @@ namespace ProviderImplementation.ProvidedTypes.AssemblyReader
           // The cast runs before the reference test, so a non-null argument of another type throws
           // InvalidCastException here. A null argument passes the cast and yields 1, so null sorts
           // before every case.
-          if ((object)this == (ILArgConvention)obj)
+          if (this == (ILArgConvention)obj)
               return 0;
-          else if ((object)this == null)
+          else if (this == null)
               return -1;
           else if ((ILArgConvention)obj == null)
               return 1;
           else
           {
-              int tagCompare = this._tag - ((ILArgConvention)obj)._tag;
-              return tagCompare;
+              return this._tag - ((ILArgConvention)obj)._tag;
           }
         }
 
         public int GetHashCode(IEqualityComparer comp)
         {
-            if ((object)this == null)
+            if (this == null)
                 return 0;
             else
             {
@@ -518,19 +512,18 @@ namespace ProviderImplementation.ProvidedTypes.AssemblyReader
 
         public bool Equals(object obj, IEqualityComparer comp)
         {
-            if ((object)this == null)
-                return (object)obj == null;
+            if (this == null)
+                return obj == null;
             else
             {
                 // For a non-null receiver this matches Equals(object): null or a foreign type
                 // gives false, otherwise tags are compared.
                 ILArgConvention tobj = obj as ILArgConvention;
-                if ((object)tobj == null)
+                if (tobj == null)
                     return false;
                 else
                 {
-                    ILArgConvention tobj2 = tobj;
-                    return this._tag == tobj2._tag;
+                    return this._tag == tobj._tag;
                 }
             }
         }
@@ -539,11 +532,11 @@ namespace ProviderImplementation.ProvidedTypes.AssemblyReader
         {
             // Reference equality settles most calls because each case has a shared instance. Past
             // that, a null on either side gives false.
-            if ((object)this == (object)obj)
+            if (this == obj)
                 return true;
-            else if ((object)this == null)
+            else if (this == null)
                 return false;
-            else if ((object)obj == null)
+            else if (obj == null)
                 return false;
             else
                 return this._tag == obj._tag;
@@ -551,11 +544,10 @@ namespace ProviderImplementation.ProvidedTypes.AssemblyReader
 
         public override bool Equals(object obj)
         {
-            ILArgConvention tobj;
             // Null, or a value of another type, gives false rather than throwing, unlike
             // CompareTo(object).
-            tobj = obj as ILArgConvention;
-            if ((object)tobj == null)
+            ILArgConvention tobj = obj as ILArgConvention;
+            if (tobj == null)
                 return false;
             else
             {

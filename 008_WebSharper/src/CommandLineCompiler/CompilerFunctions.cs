@@ -39,14 +39,14 @@ namespace CommandLineCompiler
                 // other argument yields None, which is null for FSharpOption.
                 if (arg.StartsWith("/reference:"))
                 {
-                    var start = arg.Length;
+                    var argLength = arg.Length;
                     // Takes the text after the 11-character prefix: for "/reference:a.dll" (length
                     // 16) the range is 11..15, giving length 5 and "a.dll". The prefix guarantees
-                    // start >= 11, so the throw is not reached.
-                    var range = 11 <= 0 + start
-                        ? new Tuple<int, int>(11, 0 + start - 1)
+                    // argLength >= 11, so the throw is not reached.
+                    var range = 11 <= argLength
+                        ? new Tuple<int, int>(11, argLength - 1)
                         : throw new IndexOutOfRangeException();
-                    start = range.Item1;
+                    var start = range.Item1;
                     var end = range.Item2;
                     var length = end - start + 1;
                     // A bare "/reference:" gives length 0 and returns Some with an empty path, not

@@ -99,15 +99,13 @@ namespace WebSharper.InterfaceGenerator
         {
             if (obj != null)
             {
-                int a = _tag;
-                int b = obj._tag;
-                if (a == b)
+                if (_tag == obj._tag)
                 {
                     return 0;
                 }
                 // Tags lie in 0..2, so the difference never overflows; Library before Console
                 // before Windows, e.g. Windows vs Library gives 2.
-                return a - b;
+                return _tag - obj._tag;
             }
             // A null argument sorts before every instance.
             return 1;
@@ -128,13 +126,11 @@ namespace WebSharper.InterfaceGenerator
             CompilationKind other = (CompilationKind)obj;
             if (other != null)
             {
-                int a = _tag;
-                int b = other._tag;
-                if (a == b)
+                if (_tag == other._tag)
                 {
                     return 0;
                 }
-                return a - b;
+                return _tag - other._tag;
             }
             return 1;
         }
