@@ -1,5 +1,5 @@
 // Stand-in for the Suave web server library, which no registry here serves. It holds only what
-// 004's web file handlers call: an HttpContext that carries a response status and body, and
+// the WebFiles handlers call: an HttpContext that carries a response status and body, and
 // Files.browseFile, a web part that answers with a file under a root folder.
 using System.IO;
 using Microsoft.FSharp.Control;
