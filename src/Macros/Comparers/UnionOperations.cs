@@ -34,35 +34,35 @@ namespace Macros.Comparers
                     case 0:
                         // Only the items are compared here. The tags are already known to be
                         // equal, so they need no further check.
-                        return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T1>(LanguagePrimitives.GenericComparer, ((Union<T1, T2, T3, T4, T5>.Union1Of5)(object)@this).item, ((Union<T1, T2, T3, T4, T5>.Union1Of5)(object)objTemp).item);
+                        return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T1>(LanguagePrimitives.GenericComparer, ((Union<T1, T2, T3, T4, T5>.Union1Of5)@this).item, ((Union<T1, T2, T3, T4, T5>.Union1Of5)objTemp).item);
                     case 1:
                         {
                             // Both casts throw InvalidCastException if a value's runtime case type
                             // does not match its tag. Tag and subclass must therefore always
                             // agree.
-                            var union = (Union<T1, T2, T3, T4, T5>.Union2Of5)(object)@this;
-                            var union2 = (Union<T1, T2, T3, T4, T5>.Union2Of5)(object)objTemp;
+                            var union = (Union<T1, T2, T3, T4, T5>.Union2Of5)@this;
+                            var union2 = (Union<T1, T2, T3, T4, T5>.Union2Of5)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T2>(LanguagePrimitives.GenericComparer, union.item, union2.item);
                         }
 
                     case 2:
                         {
-                            var union3 = (Union<T1, T2, T3, T4, T5>.Union3Of5)(object)@this;
-                            var union4 = (Union<T1, T2, T3, T4, T5>.Union3Of5)(object)objTemp;
+                            var union3 = (Union<T1, T2, T3, T4, T5>.Union3Of5)@this;
+                            var union4 = (Union<T1, T2, T3, T4, T5>.Union3Of5)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T3>(LanguagePrimitives.GenericComparer, union3.item, union4.item);
                         }
 
                     case 3:
                         {
-                            var union5 = (Union<T1, T2, T3, T4, T5>.Union4Of5)(object)@this;
-                            var union6 = (Union<T1, T2, T3, T4, T5>.Union4Of5)(object)objTemp;
+                            var union5 = (Union<T1, T2, T3, T4, T5>.Union4Of5)@this;
+                            var union6 = (Union<T1, T2, T3, T4, T5>.Union4Of5)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T4>(LanguagePrimitives.GenericComparer, union5.item, union6.item);
                         }
 
                     case 4:
                         {
-                            var union7 = (Union<T1, T2, T3, T4, T5>.Union5Of5)(object)@this;
-                            var union8 = (Union<T1, T2, T3, T4, T5>.Union5Of5)(object)objTemp;
+                            var union7 = (Union<T1, T2, T3, T4, T5>.Union5Of5)@this;
+                            var union8 = (Union<T1, T2, T3, T4, T5>.Union5Of5)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T5>(LanguagePrimitives.GenericComparer, union7.item, union8.item);
                         }
                 }
@@ -97,32 +97,32 @@ namespace Macros.Comparers
                     case 0:
                         // The supplied comparer, not the default generic one, orders the items of
                         // this case and of every case below.
-                        return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5>.Union1Of5)(object)@this).item, ((Union<T1, T2, T3, T4, T5>.Union1Of5)(object)objTemp).item);
+                        return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5>.Union1Of5)@this).item, ((Union<T1, T2, T3, T4, T5>.Union1Of5)objTemp).item);
                     case 1:
                         {
-                            var union = (Union<T1, T2, T3, T4, T5>.Union2Of5)(object)@this;
-                            var union2 = (Union<T1, T2, T3, T4, T5>.Union2Of5)(object)objTemp;
+                            var union = (Union<T1, T2, T3, T4, T5>.Union2Of5)@this;
+                            var union2 = (Union<T1, T2, T3, T4, T5>.Union2Of5)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T2>(comp, union.item, union2.item);
                         }
 
                     case 2:
                         {
-                            var union3 = (Union<T1, T2, T3, T4, T5>.Union3Of5)(object)@this;
-                            var union4 = (Union<T1, T2, T3, T4, T5>.Union3Of5)(object)objTemp;
+                            var union3 = (Union<T1, T2, T3, T4, T5>.Union3Of5)@this;
+                            var union4 = (Union<T1, T2, T3, T4, T5>.Union3Of5)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T3>(comp, union3.item, union4.item);
                         }
 
                     case 3:
                         {
-                            var union5 = (Union<T1, T2, T3, T4, T5>.Union4Of5)(object)@this;
-                            var union6 = (Union<T1, T2, T3, T4, T5>.Union4Of5)(object)objTemp;
+                            var union5 = (Union<T1, T2, T3, T4, T5>.Union4Of5)@this;
+                            var union6 = (Union<T1, T2, T3, T4, T5>.Union4Of5)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T4>(comp, union5.item, union6.item);
                         }
 
                     case 4:
                         {
-                            var union7 = (Union<T1, T2, T3, T4, T5>.Union5Of5)(object)@this;
-                            var union8 = (Union<T1, T2, T3, T4, T5>.Union5Of5)(object)objTemp;
+                            var union7 = (Union<T1, T2, T3, T4, T5>.Union5Of5)@this;
+                            var union8 = (Union<T1, T2, T3, T4, T5>.Union5Of5)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T5>(comp, union7.item, union8.item);
                         }
                 }
@@ -156,32 +156,32 @@ namespace Macros.Comparers
                 {
                     case 0:
                         // The supplied comparer decides how each item is compared.
-                        return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5>.Union1Of5)(object)@this).item, ((Union<T1, T2, T3, T4, T5>.Union1Of5)(object)union).item);
+                        return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5>.Union1Of5)@this).item, ((Union<T1, T2, T3, T4, T5>.Union1Of5)union).item);
                     case 1:
                         {
-                            var union2 = (Union<T1, T2, T3, T4, T5>.Union2Of5)(object)@this;
-                            var union3 = (Union<T1, T2, T3, T4, T5>.Union2Of5)(object)union;
+                            var union2 = (Union<T1, T2, T3, T4, T5>.Union2Of5)@this;
+                            var union3 = (Union<T1, T2, T3, T4, T5>.Union2Of5)union;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T2>(comp, union2.item, union3.item);
                         }
 
                     case 2:
                         {
-                            var union4 = (Union<T1, T2, T3, T4, T5>.Union3Of5)(object)@this;
-                            var union5 = (Union<T1, T2, T3, T4, T5>.Union3Of5)(object)union;
+                            var union4 = (Union<T1, T2, T3, T4, T5>.Union3Of5)@this;
+                            var union5 = (Union<T1, T2, T3, T4, T5>.Union3Of5)union;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T3>(comp, union4.item, union5.item);
                         }
 
                     case 3:
                         {
-                            var union6 = (Union<T1, T2, T3, T4, T5>.Union4Of5)(object)@this;
-                            var union7 = (Union<T1, T2, T3, T4, T5>.Union4Of5)(object)union;
+                            var union6 = (Union<T1, T2, T3, T4, T5>.Union4Of5)@this;
+                            var union7 = (Union<T1, T2, T3, T4, T5>.Union4Of5)union;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T4>(comp, union6.item, union7.item);
                         }
 
                     case 4:
                         {
-                            var union8 = (Union<T1, T2, T3, T4, T5>.Union5Of5)(object)@this;
-                            var union9 = (Union<T1, T2, T3, T4, T5>.Union5Of5)(object)union;
+                            var union8 = (Union<T1, T2, T3, T4, T5>.Union5Of5)@this;
+                            var union9 = (Union<T1, T2, T3, T4, T5>.Union5Of5)union;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T5>(comp, union8.item, union9.item);
                         }
                 }
@@ -209,39 +209,39 @@ namespace Macros.Comparers
                 switch (@this.Tag)
                 {
                     case 0:
-                        return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T1>(LanguagePrimitives.GenericComparer, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)(object)@this).item, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)(object)objTemp).item);
+                        return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T1>(LanguagePrimitives.GenericComparer, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)@this).item, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)objTemp).item);
                     case 1:
                         {
-                            var union = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)(object)@this;
-                            var union2 = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)(object)objTemp;
+                            var union = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)@this;
+                            var union2 = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T2>(LanguagePrimitives.GenericComparer, union.item, union2.item);
                         }
 
                     case 2:
                         {
-                            var union3 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)(object)@this;
-                            var union4 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)(object)objTemp;
+                            var union3 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)@this;
+                            var union4 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T3>(LanguagePrimitives.GenericComparer, union3.item, union4.item);
                         }
 
                     case 3:
                         {
-                            var union5 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)(object)@this;
-                            var union6 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)(object)objTemp;
+                            var union5 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)@this;
+                            var union6 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T4>(LanguagePrimitives.GenericComparer, union5.item, union6.item);
                         }
 
                     case 4:
                         {
-                            var union7 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)(object)@this;
-                            var union8 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)(object)objTemp;
+                            var union7 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)@this;
+                            var union8 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T5>(LanguagePrimitives.GenericComparer, union7.item, union8.item);
                         }
 
                     case 5:
                         {
-                            var union9 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)(object)@this;
-                            var union10 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)(object)objTemp;
+                            var union9 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)@this;
+                            var union10 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T6>(LanguagePrimitives.GenericComparer, union9.item, union10.item);
                         }
                 }
@@ -266,39 +266,39 @@ namespace Macros.Comparers
                     case 0:
                         // The supplied comparer orders the items; a null item is handled however
                         // that comparer handles nulls.
-                        return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)(object)@this).item, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)(object)objTemp).item);
+                        return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)@this).item, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)objTemp).item);
                     case 1:
                         {
-                            var union = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)(object)@this;
-                            var union2 = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)(object)objTemp;
+                            var union = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)@this;
+                            var union2 = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T2>(comp, union.item, union2.item);
                         }
 
                     case 2:
                         {
-                            var union3 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)(object)@this;
-                            var union4 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)(object)objTemp;
+                            var union3 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)@this;
+                            var union4 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T3>(comp, union3.item, union4.item);
                         }
 
                     case 3:
                         {
-                            var union5 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)(object)@this;
-                            var union6 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)(object)objTemp;
+                            var union5 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)@this;
+                            var union6 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T4>(comp, union5.item, union6.item);
                         }
 
                     case 4:
                         {
-                            var union7 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)(object)@this;
-                            var union8 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)(object)objTemp;
+                            var union7 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)@this;
+                            var union8 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T5>(comp, union7.item, union8.item);
                         }
 
                     case 5:
                         {
-                            var union9 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)(object)@this;
-                            var union10 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)(object)objTemp;
+                            var union9 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)@this;
+                            var union10 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T6>(comp, union9.item, union10.item);
                         }
                 }
@@ -327,33 +327,33 @@ namespace Macros.Comparers
                     // equal items in different cases hash apart. Tag 0 adds 0, so the result is
                     // just the constant plus the item hash; tag 1 adds 64 + 0 = 64. In an
                     // unchecked context the sum wraps on overflow and does not throw.
-                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)(object)@this).item) + ((num << 6) + (num >> 2)));
+                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)@this).item) + ((num << 6) + (num >> 2)));
                     break;
                 case 1:
                     num = 1;
                     // Tag 1 adds (1 << 6) + (1 >> 2) = 64 + 0 = 64 to the item hash and the
                     // constant.
-                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T2>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union2Of6)(object)@this).item) + ((num << 6) + (num >> 2)));
+                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T2>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union2Of6)@this).item) + ((num << 6) + (num >> 2)));
                     break;
                 case 2:
                     num = 2;
                     // Tag 2 adds 128 + 0 = 128.
-                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T3>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union3Of6)(object)@this).item) + ((num << 6) + (num >> 2)));
+                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T3>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union3Of6)@this).item) + ((num << 6) + (num >> 2)));
                     break;
                 case 3:
                     num = 3;
                     // Tag 3 adds 192 + 0 = 192.
-                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T4>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union4Of6)(object)@this).item) + ((num << 6) + (num >> 2)));
+                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T4>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union4Of6)@this).item) + ((num << 6) + (num >> 2)));
                     break;
                 case 4:
                     num = 4;
                     // Tag 4 adds 256 + 1 = 257, the first tag whose shift right by 2 is not zero.
-                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T5>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union5Of6)(object)@this).item) + ((num << 6) + (num >> 2)));
+                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T5>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union5Of6)@this).item) + ((num << 6) + (num >> 2)));
                     break;
                 case 5:
                     num = 5;
                     // Tag 5 adds 320 + 1 = 321.
-                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T6>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union6Of6)(object)@this).item) + ((num << 6) + (num >> 2)));
+                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T6>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union6Of6)@this).item) + ((num << 6) + (num >> 2)));
                     break;
             }
             // The result can be negative. Callers must not assume it is non-negative, for example
@@ -377,39 +377,39 @@ namespace Macros.Comparers
                     case 0:
                         // The item comparison uses the supplied comparer, so its mode decides, for
                         // example, how NaN items compare.
-                        return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)(object)@this).item, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)(object)that).item);
+                        return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)@this).item, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)that).item);
                     case 1:
                         {
-                            var union = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)(object)@this;
-                            var union2 = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)(object)that;
+                            var union = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)@this;
+                            var union2 = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)that;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T2>(comp, union.item, union2.item);
                         }
 
                     case 2:
                         {
-                            var union3 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)(object)@this;
-                            var union4 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)(object)that;
+                            var union3 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)@this;
+                            var union4 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)that;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T3>(comp, union3.item, union4.item);
                         }
 
                     case 3:
                         {
-                            var union5 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)(object)@this;
-                            var union6 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)(object)that;
+                            var union5 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)@this;
+                            var union6 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)that;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T4>(comp, union5.item, union6.item);
                         }
 
                     case 4:
                         {
-                            var union7 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)(object)@this;
-                            var union8 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)(object)that;
+                            var union7 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)@this;
+                            var union8 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)that;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T5>(comp, union7.item, union8.item);
                         }
 
                     case 5:
                         {
-                            var union9 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)(object)@this;
-                            var union10 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)(object)that;
+                            var union9 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)@this;
+                            var union10 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)that;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T6>(comp, union9.item, union10.item);
                         }
                 }
@@ -435,39 +435,39 @@ namespace Macros.Comparers
                     case 0:
                         // ER equality treats NaN as equal to itself. This keeps the result
                         // reflexive, unlike the partial-equivalence mode a comparer may select.
-                        return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T1>(((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)(object)@this).item, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)(object)objTemp).item);
+                        return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T1>(((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)@this).item, ((Union<T1, T2, T3, T4, T5, T6>.Union1Of6)objTemp).item);
                     case 1:
                         {
-                            var union = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)(object)@this;
-                            var union2 = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)(object)objTemp;
+                            var union = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)@this;
+                            var union2 = (Union<T1, T2, T3, T4, T5, T6>.Union2Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T2>(union.item, union2.item);
                         }
 
                     case 2:
                         {
-                            var union3 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)(object)@this;
-                            var union4 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)(object)objTemp;
+                            var union3 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)@this;
+                            var union4 = (Union<T1, T2, T3, T4, T5, T6>.Union3Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T3>(union3.item, union4.item);
                         }
 
                     case 3:
                         {
-                            var union5 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)(object)@this;
-                            var union6 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)(object)objTemp;
+                            var union5 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)@this;
+                            var union6 = (Union<T1, T2, T3, T4, T5, T6>.Union4Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T4>(union5.item, union6.item);
                         }
 
                     case 4:
                         {
-                            var union7 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)(object)@this;
-                            var union8 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)(object)objTemp;
+                            var union7 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)@this;
+                            var union8 = (Union<T1, T2, T3, T4, T5, T6>.Union5Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T5>(union7.item, union8.item);
                         }
 
                     case 5:
                         {
-                            var union9 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)(object)@this;
-                            var union10 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)(object)objTemp;
+                            var union9 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)@this;
+                            var union10 = (Union<T1, T2, T3, T4, T5, T6>.Union6Of6)objTemp;
                             return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T6>(union9.item, union10.item);
                         }
                 }
@@ -493,46 +493,46 @@ namespace Macros.Comparers
                     case 0:
                         // Items of case 0 are compared with the default generic comparer, as are
                         // those of every case below.
-                        return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T1>(LanguagePrimitives.GenericComparer, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)(object)@this).item, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)(object)objTemp).item);
+                        return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T1>(LanguagePrimitives.GenericComparer, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)@this).item, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)objTemp).item);
                     case 1:
                         {
-                            var union = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)(object)@this;
-                            var union2 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)(object)objTemp;
+                            var union = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)@this;
+                            var union2 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T2>(LanguagePrimitives.GenericComparer, union.item, union2.item);
                         }
 
                     case 2:
                         {
-                            var union3 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)(object)@this;
-                            var union4 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)(object)objTemp;
+                            var union3 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)@this;
+                            var union4 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T3>(LanguagePrimitives.GenericComparer, union3.item, union4.item);
                         }
 
                     case 3:
                         {
-                            var union5 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)(object)@this;
-                            var union6 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)(object)objTemp;
+                            var union5 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)@this;
+                            var union6 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T4>(LanguagePrimitives.GenericComparer, union5.item, union6.item);
                         }
 
                     case 4:
                         {
-                            var union7 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)(object)@this;
-                            var union8 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)(object)objTemp;
+                            var union7 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)@this;
+                            var union8 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T5>(LanguagePrimitives.GenericComparer, union7.item, union8.item);
                         }
 
                     case 5:
                         {
-                            var union9 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)(object)@this;
-                            var union10 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)(object)objTemp;
+                            var union9 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)@this;
+                            var union10 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T6>(LanguagePrimitives.GenericComparer, union9.item, union10.item);
                         }
 
                     case 6:
                         {
-                            var union11 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)(object)@this;
-                            var union12 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)(object)objTemp;
+                            var union11 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)@this;
+                            var union12 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)objTemp;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T7>(LanguagePrimitives.GenericComparer, union11.item, union12.item);
                         }
                 }
@@ -557,46 +557,46 @@ namespace Macros.Comparers
                 switch (@this.Tag)
                 {
                     case 0:
-                        return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)(object)@this).item, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)(object)objTemp2).item);
+                        return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)@this).item, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)objTemp2).item);
                     case 1:
                         {
-                            var union = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)(object)@this;
-                            var union2 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)(object)objTemp2;
+                            var union = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)@this;
+                            var union2 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)objTemp2;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T2>(comp, union.item, union2.item);
                         }
 
                     case 2:
                         {
-                            var union3 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)(object)@this;
-                            var union4 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)(object)objTemp2;
+                            var union3 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)@this;
+                            var union4 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)objTemp2;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T3>(comp, union3.item, union4.item);
                         }
 
                     case 3:
                         {
-                            var union5 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)(object)@this;
-                            var union6 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)(object)objTemp2;
+                            var union5 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)@this;
+                            var union6 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)objTemp2;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T4>(comp, union5.item, union6.item);
                         }
 
                     case 4:
                         {
-                            var union7 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)(object)@this;
-                            var union8 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)(object)objTemp2;
+                            var union7 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)@this;
+                            var union8 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)objTemp2;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T5>(comp, union7.item, union8.item);
                         }
 
                     case 5:
                         {
-                            var union9 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)(object)@this;
-                            var union10 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)(object)objTemp2;
+                            var union9 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)@this;
+                            var union10 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)objTemp2;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T6>(comp, union9.item, union10.item);
                         }
 
                     case 6:
                         {
-                            var union11 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)(object)@this;
-                            var union12 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)(object)objTemp2;
+                            var union11 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)@this;
+                            var union12 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)objTemp2;
                             return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<T7>(comp, union11.item, union12.item);
                         }
                 }
@@ -619,33 +619,33 @@ namespace Macros.Comparers
                 case 0:
                     num = 0;
                     // Case 0 adds no offset, so the result is the constant plus the item hash.
-                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)(object)@this).item) + ((num << 6) + (num >> 2)));
+                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)@this).item) + ((num << 6) + (num >> 2)));
                     break;
                 case 1:
                     num = 1;
-                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T2>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)(object)@this).item) + ((num << 6) + (num >> 2)));
+                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T2>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)@this).item) + ((num << 6) + (num >> 2)));
                     break;
                 case 2:
                     num = 2;
-                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T3>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)(object)@this).item) + ((num << 6) + (num >> 2)));
+                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T3>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)@this).item) + ((num << 6) + (num >> 2)));
                     break;
                 case 3:
                     num = 3;
-                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T4>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)(object)@this).item) + ((num << 6) + (num >> 2)));
+                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T4>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)@this).item) + ((num << 6) + (num >> 2)));
                     break;
                 case 4:
                     num = 4;
-                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T5>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)(object)@this).item) + ((num << 6) + (num >> 2)));
+                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T5>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)@this).item) + ((num << 6) + (num >> 2)));
                     break;
                 case 5:
                     num = 5;
-                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T6>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)(object)@this).item) + ((num << 6) + (num >> 2)));
+                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T6>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)@this).item) + ((num << 6) + (num >> 2)));
                     break;
                 case 6:
                     num = 6;
                     // Tag 6 adds (6 << 6) + (6 >> 2) = 384 + 1 = 385, the largest offset of the
                     // seven cases.
-                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T7>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)(object)@this).item) + ((num << 6) + (num >> 2)));
+                    num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T7>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)@this).item) + ((num << 6) + (num >> 2)));
                     break;
             }
             return num;
@@ -667,46 +667,46 @@ namespace Macros.Comparers
                     case 0:
                         // The supplied comparer decides item equality for this case and the cases
                         // below.
-                        return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)(object)@this).item, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)(object)that).item);
+                        return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T1>(comp, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)@this).item, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)that).item);
                     case 1:
                         {
-                            var union = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)(object)@this;
-                            var union2 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)(object)that;
+                            var union = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)@this;
+                            var union2 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)that;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T2>(comp, union.item, union2.item);
                         }
 
                     case 2:
                         {
-                            var union3 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)(object)@this;
-                            var union4 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)(object)that;
+                            var union3 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)@this;
+                            var union4 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)that;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T3>(comp, union3.item, union4.item);
                         }
 
                     case 3:
                         {
-                            var union5 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)(object)@this;
-                            var union6 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)(object)that;
+                            var union5 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)@this;
+                            var union6 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)that;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T4>(comp, union5.item, union6.item);
                         }
 
                     case 4:
                         {
-                            var union7 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)(object)@this;
-                            var union8 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)(object)that;
+                            var union7 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)@this;
+                            var union8 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)that;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T5>(comp, union7.item, union8.item);
                         }
 
                     case 5:
                         {
-                            var union9 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)(object)@this;
-                            var union10 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)(object)that;
+                            var union9 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)@this;
+                            var union10 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)that;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T6>(comp, union9.item, union10.item);
                         }
 
                     case 6:
                         {
-                            var union11 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)(object)@this;
-                            var union12 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)(object)that;
+                            var union11 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)@this;
+                            var union12 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)that;
                             return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T7>(comp, union11.item, union12.item);
                         }
                 }
@@ -731,46 +731,46 @@ namespace Macros.Comparers
                 {
                     case 0:
                         // ER mode, as in EqualsUnion6: a NaN item equals itself here.
-                        return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T1>(((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)(object)@this).item, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)(object)objTemp).item);
+                        return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T1>(((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)@this).item, ((Union<T1, T2, T3, T4, T5, T6, T7>.Union1Of7)objTemp).item);
                     case 1:
                         {
-                            var union = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)(object)@this;
-                            var union2 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)(object)objTemp;
+                            var union = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)@this;
+                            var union2 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union2Of7)objTemp;
                             return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T2>(union.item, union2.item);
                         }
 
                     case 2:
                         {
-                            var union3 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)(object)@this;
-                            var union4 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)(object)objTemp;
+                            var union3 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)@this;
+                            var union4 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union3Of7)objTemp;
                             return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T3>(union3.item, union4.item);
                         }
 
                     case 3:
                         {
-                            var union5 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)(object)@this;
-                            var union6 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)(object)objTemp;
+                            var union5 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)@this;
+                            var union6 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union4Of7)objTemp;
                             return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T4>(union5.item, union6.item);
                         }
 
                     case 4:
                         {
-                            var union7 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)(object)@this;
-                            var union8 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)(object)objTemp;
+                            var union7 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)@this;
+                            var union8 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union5Of7)objTemp;
                             return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T5>(union7.item, union8.item);
                         }
 
                     case 5:
                         {
-                            var union9 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)(object)@this;
-                            var union10 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)(object)objTemp;
+                            var union9 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)@this;
+                            var union10 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union6Of7)objTemp;
                             return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T6>(union9.item, union10.item);
                         }
 
                     case 6:
                         {
-                            var union11 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)(object)@this;
-                            var union12 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)(object)objTemp;
+                            var union11 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)@this;
+                            var union12 = (Union<T1, T2, T3, T4, T5, T6, T7>.Union7Of7)objTemp;
                             return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T7>(union11.item, union12.item);
                         }
                 }

@@ -24,8 +24,8 @@ namespace WebSharper.Core
                     }
                 case ((int)1):
                     {
-                        var i1 = ((Metadata.ParameterObject.Bool)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Bool)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.Bool)@this);
+                        var i1obj = ((Metadata.ParameterObject.Bool)obj);
                         bool n = i1.item;
                         bool n2 = i1obj.item;
                         // false orders before true.
@@ -33,72 +33,72 @@ namespace WebSharper.Core
                     }
                 case ((int)2):
                     {
-                        var i1 = ((Metadata.ParameterObject.SByte)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.SByte)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.SByte)@this);
+                        var i1obj = ((Metadata.ParameterObject.SByte)obj);
                         sbyte n = i1.item;
                         sbyte n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)3):
                     {
-                        var i1 = ((Metadata.ParameterObject.Int16)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Int16)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.Int16)@this);
+                        var i1obj = ((Metadata.ParameterObject.Int16)obj);
                         short n = i1.item;
                         short n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)4):
                     {
-                        var i1 = ((Metadata.ParameterObject.Int32)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Int32)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.Int32)@this);
+                        var i1obj = ((Metadata.ParameterObject.Int32)obj);
                         int n = i1.item;
                         int n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)5):
                     {
-                        var i1 = ((Metadata.ParameterObject.Int64)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Int64)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.Int64)@this);
+                        var i1obj = ((Metadata.ParameterObject.Int64)obj);
                         long n = i1.item;
                         long n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)6):
                     {
-                        var i1 = ((Metadata.ParameterObject.Byte)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Byte)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.Byte)@this);
+                        var i1obj = ((Metadata.ParameterObject.Byte)obj);
                         byte n = i1.item;
                         byte n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)7):
                     {
-                        var i1 = ((Metadata.ParameterObject.UInt16)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.UInt16)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.UInt16)@this);
+                        var i1obj = ((Metadata.ParameterObject.UInt16)obj);
                         ushort n = i1.item;
                         ushort n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)8):
                     {
-                        var i1 = ((Metadata.ParameterObject.UInt32)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.UInt32)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.UInt32)@this);
+                        var i1obj = ((Metadata.ParameterObject.UInt32)obj);
                         uint n = i1.item;
                         uint n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)9):
                     {
-                        var i1 = ((Metadata.ParameterObject.UInt64)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.UInt64)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.UInt64)@this);
+                        var i1obj = ((Metadata.ParameterObject.UInt64)obj);
                         ulong n = i1.item;
                         ulong n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)10):
                     {
-                        var i1 = ((Metadata.ParameterObject.Single)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Single)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.Single)@this);
+                        var i1obj = ((Metadata.ParameterObject.Single)obj);
                         IComparer c = LanguagePrimitives.GenericComparer;
                         var n = i1.item;
                         var n2 = i1obj.item;
@@ -109,8 +109,8 @@ namespace WebSharper.Core
                     }
                 case ((int)11):
                     {
-                        var i1 = ((Metadata.ParameterObject.Double)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Double)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.Double)@this);
+                        var i1obj = ((Metadata.ParameterObject.Double)obj);
                         IComparer c = LanguagePrimitives.GenericComparer;
                         var n = i1.item;
                         var n2 = i1obj.item;
@@ -120,16 +120,16 @@ namespace WebSharper.Core
                     }
                 case ((int)12):
                     {
-                        var i1 = ((Metadata.ParameterObject.Char)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Char)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.Char)@this);
+                        var i1obj = ((Metadata.ParameterObject.Char)obj);
                         char n = i1.item;
                         char n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)13):
                     {
-                        var i1 = ((Metadata.ParameterObject.String)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.String)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.String)@this);
+                        var i1obj = ((Metadata.ParameterObject.String)obj);
                         // Ordinal comparison orders by UTF-16 code units and does not depend on
                         // culture, so the ordering is stable across machines. A null sorts before
                         // any non-null string.
@@ -137,15 +137,15 @@ namespace WebSharper.Core
                     }
                 case ((int)14):
                     {
-                        var i1 = ((Metadata.ParameterObject.Type)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Type)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.Type)@this);
+                        var i1obj = ((Metadata.ParameterObject.Type)obj);
                         IComparer c = LanguagePrimitives.GenericComparer;
                         return i1.item.CompareTo(i1obj.item, c);
                     }
                 case ((int)15):
                     {
-                        var i1 = ((Metadata.ParameterObject.Array)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Array)(object)obj);
+                        var i1 = ((Metadata.ParameterObject.Array)@this);
+                        var i1obj = ((Metadata.ParameterObject.Array)obj);
                         // Arrays compare through F# generic comparison, which recurses into each
                         // ParameterObject element.
                         return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Metadata.ParameterObject[]>(LanguagePrimitives.GenericComparer, i1.item, i1obj.item);
@@ -164,80 +164,80 @@ namespace WebSharper.Core
                     }
                 case ((int)1):
                     {
-                        var i1 = ((Metadata.ParameterObject.Bool)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Bool)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.Bool)@this);
+                        var i1obj = ((Metadata.ParameterObject.Bool)objTemp);
                         var n = i1.item;
                         var n2 = i1obj.item;
                         return (((n ? 1 : 0) < (n2 ? 1 : 0)) ? -1 : (((n ? 1 : 0) > (n2 ? 1 : 0)) ? 1 : 0));
                     }
                 case ((int)2):
                     {
-                        var i1 = ((Metadata.ParameterObject.SByte)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.SByte)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.SByte)@this);
+                        var i1obj = ((Metadata.ParameterObject.SByte)objTemp);
                         var n = i1.item;
                         var n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)3):
                     {
-                        var i1 = ((Metadata.ParameterObject.Int16)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Int16)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.Int16)@this);
+                        var i1obj = ((Metadata.ParameterObject.Int16)objTemp);
                         var n = i1.item;
                         var n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)4):
                     {
-                        var i1 = ((Metadata.ParameterObject.Int32)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Int32)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.Int32)@this);
+                        var i1obj = ((Metadata.ParameterObject.Int32)objTemp);
                         var n = i1.item;
                         var n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)5):
                     {
-                        var i1 = ((Metadata.ParameterObject.Int64)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Int64)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.Int64)@this);
+                        var i1obj = ((Metadata.ParameterObject.Int64)objTemp);
                         var n = i1.item;
                         var n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)6):
                     {
-                        var i1 = ((Metadata.ParameterObject.Byte)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Byte)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.Byte)@this);
+                        var i1obj = ((Metadata.ParameterObject.Byte)objTemp);
                         var n = i1.item;
                         var n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)7):
                     {
-                        var i1 = ((Metadata.ParameterObject.UInt16)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.UInt16)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.UInt16)@this);
+                        var i1obj = ((Metadata.ParameterObject.UInt16)objTemp);
                         var n = i1.item;
                         var n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)8):
                     {
-                        var i1 = ((Metadata.ParameterObject.UInt32)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.UInt32)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.UInt32)@this);
+                        var i1obj = ((Metadata.ParameterObject.UInt32)objTemp);
                         var n = i1.item;
                         var n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)9):
                     {
-                        var i1 = ((Metadata.ParameterObject.UInt64)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.UInt64)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.UInt64)@this);
+                        var i1obj = ((Metadata.ParameterObject.UInt64)objTemp);
                         var n = i1.item;
                         var n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)10):
                     {
-                        var i1 = ((Metadata.ParameterObject.Single)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Single)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.Single)@this);
+                        var i1obj = ((Metadata.ParameterObject.Single)objTemp);
                         var n = i1.item;
                         var n2 = i1obj.item;
                         // NaN ordering here is decided by the supplied comparer, so results can
@@ -247,36 +247,36 @@ namespace WebSharper.Core
                     }
                 case ((int)11):
                     {
-                        var i1 = ((Metadata.ParameterObject.Double)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Double)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.Double)@this);
+                        var i1obj = ((Metadata.ParameterObject.Double)objTemp);
                         var n = i1.item;
                         var n2 = i1obj.item;
                         return ((n < n2) ? -1 : ((n > n2) ? 1 : ((n == n2) ? 0 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<double>(comp, n, n2))));
                     }
                 case ((int)12):
                     {
-                        var i1 = ((Metadata.ParameterObject.Char)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Char)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.Char)@this);
+                        var i1obj = ((Metadata.ParameterObject.Char)objTemp);
                         var n = i1.item;
                         var n2 = i1obj.item;
                         return n < n2 ? -1 : (n > n2 ? 1 : 0);
                     }
                 case ((int)13):
                     {
-                        var i1 = ((Metadata.ParameterObject.String)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.String)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.String)@this);
+                        var i1obj = ((Metadata.ParameterObject.String)objTemp);
                         return String.CompareOrdinal(i1.item, i1obj.item);
                     }
                 case ((int)14):
                     {
-                        var i1 = ((Metadata.ParameterObject.Type)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Type)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.Type)@this);
+                        var i1obj = ((Metadata.ParameterObject.Type)objTemp);
                         return i1.item.CompareTo(i1obj.item, comp);
                     }
                 case ((int)15):
                     {
-                        var i1 = ((Metadata.ParameterObject.Array)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Array)(object)objTemp);
+                        var i1 = ((Metadata.ParameterObject.Array)@this);
+                        var i1obj = ((Metadata.ParameterObject.Array)objTemp);
                         return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Metadata.ParameterObject[]>(comp, i1.item, i1obj.item);
                     }
             }
@@ -300,14 +300,14 @@ namespace WebSharper.Core
                     }
                 case ((int)1):
                     {
-                        var n = ((Metadata.ParameterObject.Bool)(object)@this);
+                        var n = ((Metadata.ParameterObject.Bool)@this);
                         num = 1;
                         // false and true hash to the payload 0 or 1 plus the tag-1 term (64 + 0).
                         return -1640531527 + ((n.item ? 1 : 0) + ((num << 6) + (num >> 2)));
                     }
                 case ((int)2):
                     {
-                        var n = ((Metadata.ParameterObject.SByte)(object)@this);
+                        var n = ((Metadata.ParameterObject.SByte)@this);
                         num = 2;
                         // The payload is the sign-extended value shifted and XORed with itself, so
                         // -1 (0xFFFFFFFF) gives 0xFFFFFF00 ^ 0xFFFFFFFF = 0xFF.
@@ -315,7 +315,7 @@ namespace WebSharper.Core
                     }
                 case ((int)3):
                     {
-                        var n = ((Metadata.ParameterObject.Int16)(object)@this);
+                        var n = ((Metadata.ParameterObject.Int16)@this);
                         num = 3;
                         var n1 = (int)n.item;
                         // The low 16 bits hold the value zero-extended, and the high 16 bits hold
@@ -324,13 +324,13 @@ namespace WebSharper.Core
                     }
                 case ((int)4):
                     {
-                        var n = ((Metadata.ParameterObject.Int32)(object)@this);
+                        var n = ((Metadata.ParameterObject.Int32)@this);
                         num = 4;
                         return -1640531527 + (((int)n.item) + ((num << 6) + (num >> 2)));
                     }
                 case ((int)5):
                     {
-                        var n = ((Metadata.ParameterObject.Int64)(object)@this);
+                        var n = ((Metadata.ParameterObject.Int64)@this);
                         num = 5;
                         var n1 = (long)n.item;
                         // The two 32-bit halves are folded with XOR, so 1L and (1L << 32) | 0
@@ -339,19 +339,19 @@ namespace WebSharper.Core
                     }
                 case ((int)6):
                     {
-                        var n = ((Metadata.ParameterObject.Byte)(object)@this);
+                        var n = ((Metadata.ParameterObject.Byte)@this);
                         num = 6;
                         return -1640531527 + (((int)n.item) + ((num << 6) + (num >> 2)));
                     }
                 case ((int)7):
                     {
-                        var n = ((Metadata.ParameterObject.UInt16)(object)@this);
+                        var n = ((Metadata.ParameterObject.UInt16)@this);
                         num = 7;
                         return -1640531527 + (((int)n.item) + ((num << 6) + (num >> 2)));
                     }
                 case ((int)8):
                     {
-                        var n = ((Metadata.ParameterObject.UInt32)(object)@this);
+                        var n = ((Metadata.ParameterObject.UInt32)@this);
                         num = 8;
                         // uint values above int.MaxValue wrap to negative ints under the unchecked
                         // cast. The hash stays deterministic.
@@ -359,7 +359,7 @@ namespace WebSharper.Core
                     }
                 case ((int)9):
                     {
-                        var n = ((Metadata.ParameterObject.UInt64)(object)@this);
+                        var n = ((Metadata.ParameterObject.UInt64)@this);
                         num = 9;
                         var n1 = ((ulong)n.item);
                         // Same half-folding as Int64. Values whose halves are equal, such as
@@ -368,19 +368,19 @@ namespace WebSharper.Core
                     }
                 case ((int)10):
                     {
-                        var n = ((Metadata.ParameterObject.Single)(object)@this);
+                        var n = ((Metadata.ParameterObject.Single)@this);
                         num = 10;
                         return -1640531527 + ((LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<float>(comp, n.item)) + ((num << 6) + (num >> 2)));
                     }
                 case ((int)11):
                     {
-                        var n = ((Metadata.ParameterObject.Double)(object)@this);
+                        var n = ((Metadata.ParameterObject.Double)@this);
                         num = 11;
                         return -1640531527 + ((LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<double>(comp, n.item)) + ((num << 6) + (num >> 2)));
                     }
                 case ((int)12):
                     {
-                        var n = ((Metadata.ParameterObject.Char)(object)@this);
+                        var n = ((Metadata.ParameterObject.Char)@this);
                         num = 12;
                         var n1 = ((char)n.item);
                         // The char is duplicated into both halves, so 'A' (65) gives (65 << 16) |
@@ -389,7 +389,7 @@ namespace WebSharper.Core
                     }
                 case ((int)13):
                     {
-                        var n = ((Metadata.ParameterObject.String)(object)@this);
+                        var n = ((Metadata.ParameterObject.String)@this);
                         num = 13;
                         // A null string contributes 0, so it hashes like the tag term alone
                         // instead of throwing. String.GetHashCode can vary between processes, so
@@ -398,13 +398,13 @@ namespace WebSharper.Core
                     }
                 case ((int)14):
                     {
-                        var n = ((Metadata.ParameterObject.Type)(object)@this);
+                        var n = ((Metadata.ParameterObject.Type)@this);
                         num = 14;
                         return -1640531527 + ((((int)n.item.GetHashCode(comp)) + ((num << 6) + (num >> 2))));
                     }
                 case ((int)15):
                     {
-                        var n = ((Metadata.ParameterObject.Array)(object)@this);
+                        var n = ((Metadata.ParameterObject.Array)@this);
                         num = 15;
                         return -1640531527 + ((LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Metadata.ParameterObject[]>(comp, n.item)) + ((num << 6) + (num >> 2)));
                     }
@@ -423,100 +423,100 @@ namespace WebSharper.Core
                     }
                 case ((int)1):
                     {
-                        var i1 = ((Metadata.ParameterObject.Bool)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Bool)(object)that);
+                        var i1 = ((Metadata.ParameterObject.Bool)@this);
+                        var i1obj = ((Metadata.ParameterObject.Bool)that);
                         return i1.item == i1obj.item;
                     }
                 case ((int)2):
                     {
-                        var i1 = ((Metadata.ParameterObject.SByte)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.SByte)(object)that);
+                        var i1 = ((Metadata.ParameterObject.SByte)@this);
+                        var i1obj = ((Metadata.ParameterObject.SByte)that);
                         return i1.item == i1obj.item;
                     }
                 case ((int)3):
                     {
-                        var i1 = ((Metadata.ParameterObject.Int16)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Int16)(object)that);
+                        var i1 = ((Metadata.ParameterObject.Int16)@this);
+                        var i1obj = ((Metadata.ParameterObject.Int16)that);
                         return i1.item == i1obj.item;
                     }
                 case ((int)4):
                     {
-                        var i1 = ((Metadata.ParameterObject.Int32)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Int32)(object)that);
+                        var i1 = ((Metadata.ParameterObject.Int32)@this);
+                        var i1obj = ((Metadata.ParameterObject.Int32)that);
                         return i1.item == i1obj.item;
                     }
                 case ((int)5):
                     {
-                        var i1 = ((Metadata.ParameterObject.Int64)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Int64)(object)that);
+                        var i1 = ((Metadata.ParameterObject.Int64)@this);
+                        var i1obj = ((Metadata.ParameterObject.Int64)that);
                         return i1.item == i1obj.item;
                     }
                 case ((int)6):
                     {
-                        var i1 = ((Metadata.ParameterObject.Byte)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Byte)(object)that);
+                        var i1 = ((Metadata.ParameterObject.Byte)@this);
+                        var i1obj = ((Metadata.ParameterObject.Byte)that);
                         return i1.item == i1obj.item;
                     }
                 case ((int)7):
                     {
-                        var i1 = ((Metadata.ParameterObject.UInt16)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.UInt16)(object)that);
+                        var i1 = ((Metadata.ParameterObject.UInt16)@this);
+                        var i1obj = ((Metadata.ParameterObject.UInt16)that);
                         return i1.item == i1obj.item;
                     }
                 case ((int)8):
                     {
-                        var i1 = ((Metadata.ParameterObject.UInt32)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.UInt32)(object)that);
+                        var i1 = ((Metadata.ParameterObject.UInt32)@this);
+                        var i1obj = ((Metadata.ParameterObject.UInt32)that);
                         return i1.item == i1obj.item;
                     }
                 case ((int)9):
                     {
-                        var i1 = ((Metadata.ParameterObject.UInt64)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.UInt64)(object)that);
+                        var i1 = ((Metadata.ParameterObject.UInt64)@this);
+                        var i1obj = ((Metadata.ParameterObject.UInt64)that);
                         return i1.item == i1obj.item;
                     }
                 case ((int)10):
                     {
-                        var i1 = ((Metadata.ParameterObject.Single)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Single)(object)that);
+                        var i1 = ((Metadata.ParameterObject.Single)@this);
+                        var i1obj = ((Metadata.ParameterObject.Single)that);
                         // Unlike EqualParameterObjects, this uses plain ==, so a NaN Single is
                         // never equal to itself here. The two equality paths can disagree on NaN.
                         return i1.item == i1obj.item;
                     }
                 case ((int)11):
                     {
-                        var i1 = ((Metadata.ParameterObject.Double)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Double)(object)that);
+                        var i1 = ((Metadata.ParameterObject.Double)@this);
+                        var i1obj = ((Metadata.ParameterObject.Double)that);
                         // Plain == means a NaN Double is never equal to another NaN on this path.
                         // EqualParameterObjects treats two NaNs as equal.
                         return i1.item == i1obj.item;
                     }
                 case ((int)12):
                     {
-                        var i1 = ((Metadata.ParameterObject.Char)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Char)(object)that);
+                        var i1 = ((Metadata.ParameterObject.Char)@this);
+                        var i1obj = ((Metadata.ParameterObject.Char)that);
                         return i1.item == i1obj.item;
                     }
                 case ((int)13):
                     {
-                        var i1 = ((Metadata.ParameterObject.String)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.String)(object)that);
+                        var i1 = ((Metadata.ParameterObject.String)@this);
+                        var i1obj = ((Metadata.ParameterObject.String)that);
                         // The static String.Equals is ordinal and null-tolerant. Two nulls are
                         // equal, and a null never equals a non-null.
                         return String.Equals(i1.item, i1obj.item);
                     }
                 case ((int)14):
                     {
-                        var i1 = ((Metadata.ParameterObject.Type)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Type)(object)that);
+                        var i1 = ((Metadata.ParameterObject.Type)@this);
+                        var i1obj = ((Metadata.ParameterObject.Type)that);
                         // Type equality is delegated with comp, so nested arrays or types follow
                         // the same comparer.
                         return i1.item.Equals(i1obj.item, comp);
                     }
                 case ((int)15):
                     {
-                        var i1 = ((Metadata.ParameterObject.Array)(object)@this);
-                        var i1obj = ((Metadata.ParameterObject.Array)(object)that);
+                        var i1 = ((Metadata.ParameterObject.Array)@this);
+                        var i1obj = ((Metadata.ParameterObject.Array)that);
                         return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Metadata.ParameterObject[]>(comp, i1.item, i1obj.item);
                     }
             }
@@ -537,62 +537,62 @@ namespace WebSharper.Core
                     }
                 case ((int)1):
                     {
-                        var i2 = ((Metadata.ParameterObject.Bool)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.Bool)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.Bool)@this);
+                        var i2obj = ((Metadata.ParameterObject.Bool)obj);
                         return i2.item == i2obj.item;
                     }
                 case ((int)2):
                     {
-                        var i2 = ((Metadata.ParameterObject.SByte)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.SByte)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.SByte)@this);
+                        var i2obj = ((Metadata.ParameterObject.SByte)obj);
                         return i2.item == i2obj.item;
                     }
                 case ((int)3):
                     {
-                        var i2 = ((Metadata.ParameterObject.Int16)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.Int16)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.Int16)@this);
+                        var i2obj = ((Metadata.ParameterObject.Int16)obj);
                         return i2.item == i2obj.item;
                     }
                 case ((int)4):
                     {
-                        var i2 = ((Metadata.ParameterObject.Int32)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.Int32)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.Int32)@this);
+                        var i2obj = ((Metadata.ParameterObject.Int32)obj);
                         return i2.item == i2obj.item;
                     }
                 case ((int)5):
                     {
-                        var i2 = ((Metadata.ParameterObject.Int64)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.Int64)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.Int64)@this);
+                        var i2obj = ((Metadata.ParameterObject.Int64)obj);
                         return i2.item == i2obj.item;
                     }
                 case ((int)6):
                     {
-                        var i2 = ((Metadata.ParameterObject.Byte)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.Byte)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.Byte)@this);
+                        var i2obj = ((Metadata.ParameterObject.Byte)obj);
                         return i2.item == i2obj.item;
                     }
                 case ((int)7):
                     {
-                        var i2 = ((Metadata.ParameterObject.UInt16)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.UInt16)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.UInt16)@this);
+                        var i2obj = ((Metadata.ParameterObject.UInt16)obj);
                         return i2.item == i2obj.item;
                     }
                 case ((int)8):
                     {
-                        var i2 = ((Metadata.ParameterObject.UInt32)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.UInt32)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.UInt32)@this);
+                        var i2obj = ((Metadata.ParameterObject.UInt32)obj);
                         return i2.item == i2obj.item;
                     }
                 case ((int)9):
                     {
-                        var i2 = ((Metadata.ParameterObject.UInt64)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.UInt64)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.UInt64)@this);
+                        var i2obj = ((Metadata.ParameterObject.UInt64)obj);
                         return i2.item == i2obj.item;
                     }
                 case ((int)10):
                     {
-                        var i2 = ((Metadata.ParameterObject.Single)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.Single)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.Single)@this);
+                        var i2obj = ((Metadata.ParameterObject.Single)obj);
                         var d = i2.item;
                         var d2 = i2obj.item;
                         // Both values being NaN counts as equal here, because NaN != NaN is true
@@ -609,8 +609,8 @@ namespace WebSharper.Core
                     }
                 case ((int)11):
                     {
-                        var i2 = ((Metadata.ParameterObject.Double)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.Double)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.Double)@this);
+                        var i2obj = ((Metadata.ParameterObject.Double)obj);
                         var d = i2.item;
                         var d2 = i2obj.item;
                         // Same NaN rule as the Single case. Double.NaN matches Double.NaN, and
@@ -626,26 +626,26 @@ namespace WebSharper.Core
                     }
                 case ((int)12):
                     {
-                        var i2 = ((Metadata.ParameterObject.Char)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.Char)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.Char)@this);
+                        var i2obj = ((Metadata.ParameterObject.Char)obj);
                         return i2.item == i2obj.item;
                     }
                 case ((int)13):
                     {
-                        var i2 = ((Metadata.ParameterObject.String)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.String)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.String)@this);
+                        var i2obj = ((Metadata.ParameterObject.String)obj);
                         return String.Equals(i2.item, i2obj.item);
                     }
                 case ((int)14):
                     {
-                        var i2 = ((Metadata.ParameterObject.Type)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.Type)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.Type)@this);
+                        var i2obj = ((Metadata.ParameterObject.Type)obj);
                         return i2.item.Equals(i2obj.item);
                     }
                 case ((int)15):
                     {
-                        var i2 = ((Metadata.ParameterObject.Array)(object)@this);
-                        var i2obj = ((Metadata.ParameterObject.Array)(object)obj);
+                        var i2 = ((Metadata.ParameterObject.Array)@this);
+                        var i2obj = ((Metadata.ParameterObject.Array)obj);
                         // Element-wise equality in the ER sense, so NaN elements inside arrays
                         // also match, consistent with the Single and Double cases above.
                         return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Metadata.ParameterObject[]>(i2.item, i2obj.item);
